@@ -29,7 +29,7 @@ namespace ThermoFisher.Janus.VI.Tests
 
             Assert.Equal("service engineer", copy.Name);
             Assert.Equal(UserRole.Service, copy.Role);
-            Assert.Equal((TunePrivileges)0x05, copy.TunePrivileges);
+            Assert.Equal(TunePrivileges.OnDemandAutoTune | TunePrivileges.TuneWithinSequence, copy.TunePrivileges);
         }
     }
 }
